@@ -1,7 +1,5 @@
 namespace MobileTapi
 {
-    using Microsoft.WindowsCE.Forms;
-
     /// <summary>
     /// Contains an identifier for the Service Provider
     /// </summary>
