@@ -16,12 +16,12 @@ namespace MobileTapi
     /// <summary>
     /// Contains Dial settings
     /// </summary>
+    /// <remarks>
+    /// Structs default to sequential layout, so field order is the memory layout; keep these
+    /// four fields in this order.
+    /// </remarks>
     public struct LineDialParams
     {
-        /// <summary>
-        /// Structs default to sequential layout, so field order is the memory layout; keep these
-        /// four fields in this order.
-        /// </summary>
         public int dwDialPause;
         public int dwDialSpeed;
         public int dwDigitDuration;
