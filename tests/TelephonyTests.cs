@@ -30,19 +30,19 @@ namespace MobileTapi.Tests
         }
 
         [Fact]
-        public void LineDialParamsHasLineDialParamsLayout()
+        public void LineDialParamsHasNativeLayout()
         {
             AssertNativeLayout(new LineDialParams { dwDialPause = 1, dwDialSpeed = 2, dwDigitDuration = 3, dwWaitForDialtone = 4 });
         }
 
         [Fact]
-        public void LineExtensionIdHasLineExtensionIdLayout()
+        public void LineExtensionIdHasNativeLayout()
         {
             AssertNativeLayout(new LineExtensionId { id0 = 1, id1 = 2, id2 = 3, id3 = 4 });
         }
 
         [Fact]
-        public void LineGuidHasSameLayoutAsDistinctType()
+        public void LineGuidIsDistinctTypeWithNativeLayout()
         {
             Assert.False(typeof(LineGuid).IsAssignableFrom(typeof(LineExtensionId)));
             AssertNativeLayout(new LineGuid { id0 = 1, id1 = 2, id2 = 3, id3 = 4 });
